@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The native allocation that the blocks in Module1.h.cs and HostInfoClass rely on. Memory comes
+/// from the unmanaged heap, so native code may keep the pointers without pinning.
+/// </summary>
+internal static class Module1
+{
+    // Allocates a native block of the given number of bytes.
+    internal static unsafe void* afp(ulong size)
+    {
+        return NativeMemory.Alloc((nuint)size);
+    }
+
+    // Releases a block that afp allocated.
+    internal static unsafe void delete(void* ptr)
+    {
+        NativeMemory.Free(ptr);
+    }
+}
