@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The native allocation that the blocks in Module1.h.cs and HostInfoClass rely on. Memory comes
+/// The native allocation that HostInfoClass relies on for its name buffers. Memory comes
 /// from the unmanaged heap, so native code may keep the pointers without pinning.
 /// </summary>
 internal static class Module1
