@@ -46,6 +46,9 @@ namespace SharpSoundDevice.Tests
 
             hostInfo.Dispose();
             Assert.True(hostInfo.Freed);
+            // A second Dispose must find no buffer left to free again.
+            Assert.True(Buffer(hostInfo, "HostVendorPtr") == null && Buffer(hostInfo, "HostNamePtr") == null);
+            hostInfo.Dispose();
         }
     }
 }

@@ -20,6 +20,8 @@ namespace SharpSoundDevice.VST
         {
             Module1.delete(HostVendorPtr);
             Module1.delete(HostNamePtr);
+            HostVendorPtr = null;
+            HostNamePtr = null;
         }
         /// <summary>
         /// With disposing false nothing is freed, so the buffers are released only through
