@@ -7,12 +7,12 @@ using System.Runtime.InteropServices;
 internal static class Module1
 {
     // Allocates a native block of the given number of bytes.
-    internal static unsafe void* afp(ulong size)
+    internal static unsafe void* @new(ulong size)
     {
         return NativeMemory.Alloc((nuint)size);
     }
 
-    // Releases a block that afp allocated.
+    // Releases a block that @new allocated.
     internal static unsafe void delete(void* ptr)
     {
         NativeMemory.Free(ptr);

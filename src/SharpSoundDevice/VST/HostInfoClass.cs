@@ -13,8 +13,8 @@ namespace SharpSoundDevice.VST
         {
             // Each name buffer is 128 bytes, allocated once per instance and released only by
             // FreeHostStrings.
-            HostVendorPtr = (sbyte*)Module1.afp(128ul);
-            HostNamePtr = (sbyte*)Module1.afp(128ul);
+            HostVendorPtr = (sbyte*)Module1.@new(128ul);
+            HostNamePtr = (sbyte*)Module1.@new(128ul);
         }
         private unsafe void FreeHostStrings()
         {
