@@ -46,8 +46,7 @@ namespace SharpSoundDevice.VST
                         continue;
                     }
 
-                    Assembly assembly = Assembly.LoadFrom(dllPathInProject);
-                    return assembly;
+                    return Assembly.LoadFrom(dllPathInProject);
                 }
             }
             catch (Exception e)
